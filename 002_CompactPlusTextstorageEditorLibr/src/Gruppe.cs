@@ -66,7 +66,7 @@ namespace CompactPlusTextstorageEditorLibrary
         /// Hinzufügen eines Eintrags zur Gruppe
         /// </summary>
         /// <param name="eintrag">Der hinzuzufügende Eintrag</param>
-        private void Add(Eintrag eintrag)
+        public void Add(Eintrag eintrag)
         {
             this._einträge.Add(eintrag);
         }
@@ -74,7 +74,7 @@ namespace CompactPlusTextstorageEditorLibrary
         /// Löscht einen Eintrag aus der Gruppe
         /// </summary>
         /// <param name="eintrag">Der zu löschende Eintrag</param>
-        private void Delete(Eintrag eintrag)
+        public void Delete(Eintrag eintrag)
         {
             // Eintrag does not override Equals, so only this exact instance is removed. An entry
             // that is not present is ignored.
