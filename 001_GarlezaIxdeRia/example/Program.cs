@@ -1,5 +1,4 @@
 using System;
-using Garleza.IxdeRia;
 
 namespace Garleza.IxdeRia.Example
 {
