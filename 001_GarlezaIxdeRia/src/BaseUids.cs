@@ -1,7 +1,7 @@
 namespace Garleza.IxdeRia
 {
 	/// <summary>
-	/// Содержит идентификаторы，примененные во всем SDK.
+	/// Содержит идентификаторы, примененные во всем SDK.
 	/// </summary>
 	public sealed class BaseUids
 	{
@@ -16,7 +16,7 @@ namespace Garleza.IxdeRia
 		public const string CLSID_ActivationKey = "12DEE957-41F1-4c0c-A132-59770FDE1CA7";
 
 		/// <summary>
-		/// Базовый идентификатор，для фильтров доступных в SDK.
+		/// Базовый идентификатор, для фильтров доступных в SDK.
 		/// </summary>
 		private BaseUids()
 		{

@@ -11,7 +11,7 @@ namespace Garleza.IxdeRia
 		public const string CLSID_ElGViewer = "DD7162D5-CFBB-4B4B-8BCE-267F09443C39";
 
 		/// <summary>
-		/// Базовый идентификатор，для фильтров доступных в SDK.
+		/// Базовый идентификатор, для фильтров доступных в SDK.
 		/// </summary>
 		private Components()
 		{

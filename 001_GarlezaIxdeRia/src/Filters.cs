@@ -3,7 +3,7 @@ using System.Text;
 namespace Garleza.IxdeRia
 {
 	/// <summary>
-	/// Содержит идентификаторы，примененные к фильтрам.
+	/// Содержит идентификаторы, примененные к фильтрам.
 	/// </summary>
 	public sealed class Filters
 	{

@@ -1,7 +1,7 @@
 namespace Garleza.IxdeRia
 {
 	/// <summary>
-	/// Содержит идентификаторы，примененные к интерфейсам.
+	/// Содержит идентификаторы, примененные к интерфейсам.
 	/// </summary>
 	public sealed class Interfaces
 	{

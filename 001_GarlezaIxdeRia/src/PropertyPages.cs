@@ -3,7 +3,7 @@ using System.Text;
 namespace Garleza.IxdeRia
 {
 	/// <summary>
-	/// Содержит идентификаторы，примененные к страницам свойств.
+	/// Содержит идентификаторы, примененные к страницам свойств.
 	/// </summary>
 	public sealed class PropertyPages
 	{
